@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace KerbalRPNCalc
+{
+    class PiOperation : IOperation
+    {
+
+        public Stack<double> Calculate(Stack<double> stack)
+        {
+            // Pops nothing, so this works on an empty stack.
+            stack.Push(3.1415926535897931);
+            return stack;
+        }
+    }
+}
