@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace KerbalRPNCalc
@@ -8,7 +9,7 @@ namespace KerbalRPNCalc
         public Stack<double> Calculate(Stack<double> stack)
         {
             // Pops nothing, so this works on an empty stack.
-            stack.Push(3.1415926535897931);
+            stack.Push(Math.PI);
             return stack;
         }
     }
